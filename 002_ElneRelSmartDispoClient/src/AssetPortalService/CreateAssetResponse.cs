@@ -1,0 +1,51 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace ElneRel.SmartDispo.Client.AssetPortalService
+{
+    [Serializable]
+    [DebuggerStepThrough]
+    [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name = "CreateAssetResponse", Namespace = "http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses")]
+    internal class CreateAssetResponse : ResponseBase
+    {
+        [OptionalField]
+        private ElneRel.SmartDispo.BusinessObjects.Asset AssetField;
+        [OptionalField]
+        private long AssetIDField;
+        [DataMember()]
+        internal ElneRel.SmartDispo.BusinessObjects.Asset Asset
+        {
+            get
+            {
+                return this.AssetField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.AssetField, value) != true))
+                {
+                    this.AssetField = value;
+                    this.RaisePropertyChanged("Asset");
+                }
+            }
+        }
+        [DataMember()]
+        internal long AssetID
+        {
+            get
+            {
+                return this.AssetIDField;
+            }
+            set
+            {
+                if ((this.AssetIDField.Equals(value) != true))
+                {
+                    this.AssetIDField = value;
+                    this.RaisePropertyChanged("AssetID");
+                }
+            }
+        }
+    }
+}
