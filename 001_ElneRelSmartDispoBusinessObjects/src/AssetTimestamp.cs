@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ElneRel.SmartDispo.Common;
 using System.Runtime.Serialization;
 
 namespace ElneRel.SmartDispo.BusinessObjects

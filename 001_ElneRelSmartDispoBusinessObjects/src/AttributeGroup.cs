@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ElneRel.SmartDispo.Common;
 using System.Runtime.Serialization;
 
 namespace ElneRel.SmartDispo.BusinessObjects
@@ -67,6 +66,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
         public AttributeGroup(AttributeGroup ag)
             : base(ag)
         {
+            _attributeGroupID = ag._attributeGroupID;
             _name = ag._name;
             _attributeTypes = ag._attributeTypes;
         }

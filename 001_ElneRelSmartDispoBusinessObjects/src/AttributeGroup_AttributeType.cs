@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ElneRel.SmartDispo.Common;
 using System.Runtime.Serialization;
 
 namespace ElneRel.SmartDispo.BusinessObjects

@@ -119,7 +119,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
         {
             get
             {
-                return (this._dataType >= AttributeDataTypes.adtEntity && this._dataType <=  AttributeDataTypes.adtIntegerList) || this._dataType == AttributeDataTypes.adtEntityList;
+                return (this._dataType >= AttributeDataTypes.adtTextList && this._dataType <=  AttributeDataTypes.adtIntegerList) || this._dataType == AttributeDataTypes.adtEntityList;
             }
         }
 

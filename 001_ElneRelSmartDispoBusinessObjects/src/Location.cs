@@ -132,9 +132,10 @@ namespace ElneRel.SmartDispo.BusinessObjects {
         public string DisplayCoords {
             get { return Coordinate.DisplayCoord; }
             set {
-                Coordinate.DisplayCoord = value;
-                this.Latitude = _coord.Y;
-                this.Longitude = _coord.X;
+                Coordinate coord = Coordinate;
+                coord.DisplayCoord = value;
+                this.Latitude = coord.Y;
+                this.Longitude = coord.X;
             }
         }
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
-using ElneRel.SmartDispo.BusinessObjects.Common;
+using static ElneRel.SmartDispo.BusinessObjects.Common;
 
 namespace ElneRel.SmartDispo.BusinessObjects {
     [DataContract]

@@ -697,7 +697,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
                 if (Item == null)
                     return null;
 
-                if (ItemType == (int)EntityTypes.etItemCategory)
+                if (ItemType == (int)EntityTypes.etCategory)
                     return ((Category)Item).Name;
                 
                 if (ItemType == (int)EntityTypes.etAssetType)

@@ -4,7 +4,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Common;
+	using static Common;
 	
   [DataContractAttribute]
 	public class TrackerTimestamp : EntityBase

@@ -4,7 +4,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Common;
+	using static Common;
 	
   [DataContractAttribute]
 	public class UserGroup : EntityBase
@@ -75,7 +75,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 		  {
 		    foreach (ResourceTypes res in Enum.GetValues(typeof(ResourceTypes)))
 		    {
-		      if (res!=ResourceTypes.rtNone)
+		      if (res!=ResourceTypes.rtInvalid)
 		      {
 		        ResourceRights r=new ResourceRights();
 		        r.Access=0;
@@ -90,7 +90,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 		{
 		  foreach (ResourceTypes res in Enum.GetValues(typeof(ResourceTypes)))
 		  {
-		    if (res!=ResourceTypes.rtNone)
+		    if (res!=ResourceTypes.rtInvalid)
 		    {
 		      bool found=false;
 		      foreach (var r in this.ResourceRights)

@@ -1,4 +1,3 @@
-using ElneRel.SmartDispo.Common;
 
 namespace ElneRel.SmartDispo.BusinessObjects
 {
@@ -42,7 +41,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
           {
             if (rr.Resource==(int)res)
             {
-              if ((rr.Access&(uint)ResAccessRights.read)!=0) return true;
+              if ((rr.Access&(uint)UserRightTypes.urtRead)!=0) return true;
               else break;
             }
           }
@@ -62,7 +61,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
           {
             if (rr.Resource==(int)res)
             {
-              if ((rr.Access&(uint)ResAccessRights.write)!=0) return true;
+              if ((rr.Access&(uint)UserRightTypes.urtWrite)!=0) return true;
               else break;
             }
           }
@@ -82,7 +81,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
           {
             if (rr.Resource==(int)res)
             {
-              if ((rr.Access&(uint)ResAccessRights.create)!=0) return true;
+              if ((rr.Access&(uint)UserRightTypes.urtCreate)!=0) return true;
               else break;
             }
           }
@@ -102,7 +101,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
           {
             if (rr.Resource==(int)res)
             {
-              if ((rr.Access&(uint)ResAccessRights.delete)!=0) return true;
+              if ((rr.Access&(uint)UserRightTypes.urtDelete)!=0) return true;
               else break;
             }
           }
@@ -122,7 +121,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
         {
           if (lr.LocationID==locationID)
           {
-            if ((lr.Access&(uint)ResAccessRights.read)!=0) return true;
+            if ((lr.Access&(uint)UserRightTypes.urtRead)!=0) return true;
             else break;
           }
         }
@@ -140,7 +139,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
         {
           if (lr.LocationID==locationID)
           {
-            if ((lr.Access&(uint)ResAccessRights.write)!=0) return true;
+            if ((lr.Access&(uint)UserRightTypes.urtWrite)!=0) return true;
             else return false;
           }
         }
