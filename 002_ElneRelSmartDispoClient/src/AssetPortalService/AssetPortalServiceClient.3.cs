@@ -1,6 +1,4 @@
 namespace ElneRel.SmartDispo.Client.AssetPortalService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     internal partial class AssetPortalServiceClient : System.ServiceModel.ClientBase<AssetPortalService>, AssetPortalService {
         private System.IAsyncResult OnBeginCreateTracker(object[] inValues, System.AsyncCallback callback, object asyncState) {
             CreateTrackerRequest e = ((CreateTrackerRequest)(inValues[0]));

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace ElneRel.SmartDispo.BusinessObjects
+{
+    [DataContract]
+    public class EmployeeTimestamp
+    {
+    }
+}
