@@ -2,10 +2,9 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 
-using PELLERIX.Common;
+using PELLERIX.CommonPCL;
 using ElneRel.SmartDispo.BusinessObjects;
 
-using ElneRel.SmartDispo.Client.Properties;
 using ElneRel.SmartDispo.Client.NotifierService;
 
 namespace ElneRel.SmartDispo.Client

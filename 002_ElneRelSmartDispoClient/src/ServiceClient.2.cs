@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows;
 
-using PELLERIX.Common;
+using PELLERIX.CommonPCL;
 
-using BusinessObjects;
+using ElneRel.SmartDispo.BusinessObjects;
 
 using System.ServiceModel;
 using System.Collections.Concurrent;

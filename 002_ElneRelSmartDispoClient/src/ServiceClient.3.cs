@@ -1,6 +1,6 @@
 using System;
 using BO = ElneRel.SmartDispo.BusinessObjects;
-using PELLERIX.Common;
+using PELLERIX.CommonPCL;
 using PELLERIX.ServiceModel;
 using LE = System.Linq.Expressions;
 using System.Threading.Tasks;
@@ -683,6 +683,59 @@ namespace ElneRel.SmartDispo.Client
             if (trackerTimestamps != null && trackerTimestamps.Count > 0)
             {
                 return trackerTimestamps[0];
+            }
+            return null;
+        }
+
+        private List<BO.TrackerTimestamp> _GetTrackerTimestamps(List<long> trackerTimestampIDs, long? trackerID, List<long> assetIDs, DateTime? newerThan, DateTime? olderThan, List<BO.OrderByItem> orderBy, BO.SelectLimit limit, bool async)
+        {
+            try
+            {
+                var request = new AP.GetTrackerTimestampsRequest();
+                request.TrackerTimestampIDs = trackerTimestampIDs;
+                request.TrackerID = trackerID;
+                request.AssetIDs = assetIDs;
+                request.NewerThan = newerThan;
+                request.OlderThan = olderThan;
+                request.OrderBy = ConvertToAssetPortal(orderBy);
+                request.Limit = limit;
+
+                var userState = new ServiceUserState { Async = async };
+                userState.FinalAction = () =>
+                {
+                    List<BO.TrackerTimestamp> trackerTimestamps = null;
+                    if (userState.Error == null)
+                    {
+                        var result = userState.Result as AP.GetTrackerTimestampsResponse;
+                        if (result.Status == MessageResult.ResultStatus.OK)
+                        {
+                            trackerTimestamps = result.Timestamps;
+                        }
+                        else
+                        {
+                            emitAssetServiceError("GetTrackerTimestamps", result);
+                        }
+                    }
+
+                    // Send a sync reply in case of async invocation
+                    if (_onGetTrackerTimestamps != null && userState.Async)
+                    {
+                        CallDispatcherDelegate(_onGetTrackerTimestamps, new object[] { trackerTimestamps });
+                    }
+
+                    return trackerTimestamps;
+                };
+                addServiceRequest(assetClient, "GetTrackerTimestampsAsync", request, userState);
+
+                if (!async)
+                {
+                    userState.WaitFor();
+                    return (List<BO.TrackerTimestamp>)userState.FinalAction();
+                }
+            }
+            catch (Exception e)
+            {
+                Trace.WriteLine("ServiceClient.GetTrackerTimestamps: " + e.Message);
             }
             return null;
         }

@@ -4,17 +4,13 @@ using System.Collections.Concurrent;
 using System.Net;
 using System.Windows.Threading;
 
-using PELLERIX.Common;
-using ElneRel.SmartDispo.Integration.EasyServiceNowV1;
+using PELLERIX.CommonPCL;
 using ElneRel.SmartDispo.BusinessObjects;
-using ElneRel.SmartDispo.CommonTypes;
-using ElneRel.SmartDispo.CommonTypes.EnumParser;
 using ElneRel.SmartDispo.Client.UserPortalService;
 using ElneRel.SmartDispo.Client.MetaPortalService;
 using ElneRel.SmartDispo.Client.AssetPortalService;
 using ElneRel.SmartDispo.Client.FilePortalService;
 using ElneRel.SmartDispo.Client.ImportPortalService;
-using ElneRel.SmartDispo.Client.OrderPortalService;
 using ElneRel.SmartDispo.Client.ReportPortalService;
 using ElneRel.SmartDispo.Client.PersonnelPortalService;
 using ElneRel.SmartDispo.Client.NotifierService;

@@ -10,6 +10,22 @@ namespace ElneRel.SmartDispo.Client
 {
   public partial class ServiceClient
   {
+    #region GetAssetAvailability
+
+    /// <summary>
+    /// Make a GetAssetAvailabilities service call synchronously for one asset availability
+    /// </summary>
+    /// <param name="assetAvailabilityID">Asset Availability ID</param>
+    /// <returns>the requested AssetAvailability object, or null</returns>
+    public AssetAvailability GetAssetAvailability(long assetAvailabilityID)
+    {
+      List<AssetAvailability> availabilities = _GetAssetAvailabilities(assetAvailabilityID, null, null, null, null, null, null,
+        null, false, null, null, false);
+      if ((availabilities != null) && (availabilities.Count > 0)) return availabilities[0];
+      return null;
+    }
+    #endregion
+
     #region GetAssetAvailabilityAsync2
 
     /// <summary>
@@ -24,6 +40,17 @@ namespace ElneRel.SmartDispo.Client
       {
         return GetAssetAvailability(assetAvailabilityID);
       });
+    }
+    #endregion
+
+    #region Event OnGetAssetAvailabilities
+    /// <summary>
+    /// Is handled when async call completes
+    /// </summary>
+    public event GetAssetAvailabilitiesHandler OnGetAssetAvailabilities
+    {
+      add { _onGetAssetAvailabilities += value; }
+      remove { _onGetAssetAvailabilities -= value; }
     }
     #endregion
 
@@ -66,7 +93,7 @@ namespace ElneRel.SmartDispo.Client
     /// <param name="includeDeleted">the list returned may also include assets flagged as deleted</param>
     /// <param name="orderBy">defines order in current list</param>
     /// <param name="limit">defines skip index and maximum length of resulting list</param>
-    public void GetAssetTimestampsAsync(long? assetID, long? locationID,
+    public void GetAssetAvailabilitiesAsync(long? assetID, long? locationID,
       DateTime? startDate, DateTime? endDate, long? groupID, bool? currentAvailable,
       long? version, bool includeDeleted,
       List<OrderByItem> orderBy, SelectLimit limit = null)

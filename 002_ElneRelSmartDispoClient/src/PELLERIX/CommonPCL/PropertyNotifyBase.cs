@@ -97,6 +97,59 @@ namespace PELLERIX.CommonPCL
         }
 
         /// <summary>
+        /// Raises this object's PropertyChanged event; when not async, each handler has been called on return.
+        /// </summary>
+        /// <param name="propertyName">The property that has a new value.</param>
+        /// <param name="async">true: through the dispatcher as the other form does</param>
+        protected void OnPropertyChanged(string propertyName, bool async)
+        {
+            if (async)
+            {
+                OnPropertyChanged(propertyName);
+                return;
+            }
+            PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (this.StopNotification || handler == null)
+            {
+                return;
+            }
+            foreach (Delegate d in handler.GetInvocationList())
+            {
+                CallDispatcherDelegate(d, new object[] { this, new PropertyChangedEventArgs(propertyName) }, DispatcherPriority.Input, false);
+            }
+        }
+
+        /// <summary>
+        /// Calls the delegate like the other form; when not async, it has been called on return.
+        /// </summary>
+        /// <param name="d">The delegate.</param>
+        /// <param name="parameters">The parameters.</param>
+        /// <param name="prio">The dispatcher priority.</param>
+        /// <param name="async">true: BeginInvoke as the other form does</param>
+        public static DispatcherOperation CallDispatcherDelegate(Delegate d, object[] parameters, DispatcherPriority prio, bool async)
+        {
+            if (async)
+            {
+                return CallDispatcherDelegate(d, parameters, prio);
+            }
+            if (!UnitTestDetector.IsRunningFromUnitTest && d.Target != null
+            && typeof(DispatcherObject).IsAssignableFrom(d.Target.GetType()))
+            {
+                ((DispatcherObject)d.Target).Dispatcher.Invoke(d, prio, parameters);
+            }
+            else if (d.Target != null
+            && typeof(System.ComponentModel.ISynchronizeInvoke).IsAssignableFrom(d.Target.GetType()))
+            {
+                ((System.ComponentModel.ISynchronizeInvoke)d.Target).Invoke(d, parameters);
+            }
+            else
+            {
+                d.DynamicInvoke(parameters);
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Calls the delegate asynchronously, using the Dispatcher of the 
         /// 1st target object or uses BeginInvoke if the object has a ISynchronizeInvoke interface.
         /// Otherwise the delegate is invoked directly.
