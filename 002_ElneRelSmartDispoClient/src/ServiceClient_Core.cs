@@ -284,7 +284,13 @@ namespace ElneRel.SmartDispo.Client
                 }
                 catch
                 {
-                    client.Abort();
+                    try
+                    {
+                        client.Abort();
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
