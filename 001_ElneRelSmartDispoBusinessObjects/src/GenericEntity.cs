@@ -722,7 +722,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 
                 for (int i = values.Count; i < l.Count; i++)
                 {
-                    _attributes.Remove(l[i]);
+                    _attributes.RemoveAll(a => ReferenceEquals(a, l[i]));
                 }
             }
             else
@@ -783,7 +783,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 
                 for (int i = values.Count; i < l.Count; i++)
                 {
-                    _attributes.Remove(l[i]);
+                    _attributes.RemoveAll(a => ReferenceEquals(a, l[i]));
                 }
             }
             else
@@ -844,7 +844,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 
                 for (int i = values.Count; i < l.Count; i++)
                 {
-                    _attributes.Remove(l[i]);
+                    _attributes.RemoveAll(a => ReferenceEquals(a, l[i]));
                 }
             }
             else
@@ -905,7 +905,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 
                 for (int i = values.Count; i < l.Count; i++)
                 {
-                    _attributes.Remove(l[i]);
+                    _attributes.RemoveAll(a => ReferenceEquals(a, l[i]));
                 }
             }
             else
@@ -981,7 +981,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 
                 for (int i = values.Count; i < l.Count; i++)
                 {
-                    _attributes.Remove(l[i]);
+                    _attributes.RemoveAll(a => ReferenceEquals(a, l[i]));
                 }
             }
             else

@@ -318,7 +318,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
                     else if (Repeat)
                     {
                         DateTime lastStart = StartTime;
-                        while ((LastRun.Value - lastStart).TotalSeconds > Interval)
+                        while ((LastRun.Value - lastStart).TotalSeconds >= Interval)
                             lastStart += TimeSpan.FromSeconds(Interval);
                         dt = lastStart + TimeSpan.FromSeconds(Interval);
                     }

@@ -100,6 +100,10 @@ namespace ElneRel.SmartDispo.Tests
             Assert.Equal(42, asset.Attributes2[5].IntAttribute);
             Assert.Equal("42", asset.Attributes2[5].ValueAsString);
             Assert.Equal(new List<double> { 1.5, 2.5 }, asset.GetAttributeDoubleValues(6));
+            asset.SetAttributeValues(6, new List<double> { 3.5 });
+            Assert.Equal(new List<double> { 3.5 }, asset.GetAttributeDoubleValues(6));
+            Assert.Equal("red", asset.GetAttributeStringValue(4));
+            Assert.Equal(42, asset.Attributes2[5].IntAttribute);
             asset.RemoveAttribute(4);
             Assert.Null(asset.GetAttributeStringValue(4));
         }
@@ -184,6 +188,8 @@ namespace ElneRel.SmartDispo.Tests
             var task = new SchedulerTask { Active = true, StartTime = start, Repeat = true, Interval = 3600 };
             Assert.Equal(start, task.NextRun);
             task.LastRun = start.AddMinutes(150);
+            Assert.Equal(start.AddHours(3), task.NextRun);
+            task.LastRun = start.AddHours(2);
             Assert.Equal(start.AddHours(3), task.NextRun);
             task.Repeat = false;
             Assert.Null(task.NextRun);
