@@ -60,9 +60,9 @@ namespace ElneRel.SmartDispo.BusinessObjects
 		{
             set
             {
+                if (value != null)
+                    LocationID = value.LocationID;
                 _location = value;
-                if (_location != null)
-                    LocationID = _location.LocationID;
                 OnPropertyChanged("Location");
             }
 			get {
