@@ -88,10 +88,18 @@ namespace ElneRel.SmartDispo.BusinessObjects
                 string sy = geostring.Substring(0, i);
                 string sx = geostring.Substring(i + 1);
 
-                res.Y = Convert.ToDouble(sy);
-                res.X = Convert.ToDouble(sx);
+                res.Y = parseDouble(sy);
+                res.X = parseDouble(sx);
             }
             return res;
+        }
+
+        private static double parseDouble(string s)
+        {
+            double d;
+            if (double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d))
+                return d;
+            return Convert.ToDouble(s);
         }
 
         public override string ToString()

@@ -136,6 +136,9 @@ namespace ElneRel.SmartDispo.Tests
             Assert.Equal("48.1000000, 11.5000000", c.GoogleCoord);
             Assert.True(c.Valid);
             Assert.False(new Coordinate(0, 48).Valid);
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Assert.Equal(c, new Coordinate(c.ToString()));
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
 
             var asset = new Asset { LastPositionLatitude = 48.1 };
             Assert.Null(asset.LastPosition);
