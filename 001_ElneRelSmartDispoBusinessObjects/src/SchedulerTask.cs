@@ -315,7 +315,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
                 {
                     if (LastRun == null || LastRun < StartTime)
                         dt = StartTime;
-                    else if (Repeat)
+                    else if (Repeat && Interval > 0)
                     {
                         DateTime lastStart = StartTime;
                         while ((LastRun.Value - lastStart).TotalSeconds >= Interval)

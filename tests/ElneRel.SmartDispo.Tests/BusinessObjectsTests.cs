@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Threading;
+using System.Threading.Tasks;
 using ElneRel.SmartDispo.BusinessObjects;
 using Xunit;
 using Attribute = ElneRel.SmartDispo.BusinessObjects.Attribute;
@@ -194,6 +195,10 @@ namespace ElneRel.SmartDispo.Tests
             Assert.Equal(start.AddHours(3), task.NextRun);
             task.LastRun = start.AddHours(2);
             Assert.Equal(start.AddHours(3), task.NextRun);
+            task.Interval = 0;
+            var noInterval = Task.Run(() => task.NextRun);
+            Assert.True(noInterval.Wait(TimeSpan.FromSeconds(5)), "NextRun does not return");
+            Assert.Null(noInterval.Result);
             task.Repeat = false;
             Assert.Null(task.NextRun);
             task.Active = false;
