@@ -208,6 +208,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
       set
       {
         _locationID=value;
+  	_location=null;
   			OnPropertyChanged("LocationID");
       }
     }
@@ -236,6 +237,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
       set
       {
         _userID=value;
+  	_user=null;
   			OnPropertyChanged("UserID");
       }
     }

@@ -227,6 +227,10 @@ namespace ElneRel.SmartDispo.Tests
             Assert.Same(location, order.Location);
             Assert.Equal("Muster", order.Orderer.Surname);
             Assert.Same(location, new TrackerTimestamp { LocationID = 4, AssetID = 10 }.Location);
+            var stamp = new TrackerTimestamp { LocationID = 4 };
+            Assert.Same(location, stamp.Location);
+            stamp.LocationID = 5;
+            Assert.Null(stamp.Location);
 
             Assert.Equal("Bosch, Drill", new OrderItem { ItemType = (int)EntityTypes.etAssetType, ItemID = 2 }.LongName);
             Assert.Equal("Tools", new OrderItem { ItemType = (int)EntityTypes.etCategory, ItemID = 3 }.LongName);
