@@ -122,9 +122,10 @@ namespace ElneRel.SmartDispo.BusinessObjects
           if (lr.LocationID==locationID)
           {
             if ((lr.Access&(uint)UserRightTypes.urtRead)!=0) return true;
-            else break;
+            else return false;
           }
         }
+        return true;
       }
       return false;
     }

@@ -59,7 +59,7 @@ namespace ElneRel.SmartDispo.Tests
         }
 
         [Fact]
-        public void B1_LocationRights_WriteWithoutEntryReadNeedsEntry()
+        public void B1_LocationRights_EntryDecidesElseTheResourceRight()
         {
             var user = UserWith(ResourceTypes.rtLocation, UserRightTypes.urtWrite);
             user.LocationRights.Add(new LocationRights { LocationID = 7, Access = (uint)UserRightTypes.urtRead });
@@ -67,7 +67,7 @@ namespace ElneRel.SmartDispo.Tests
             Assert.True(rights.CanReadLocation(7));
             Assert.False(rights.CanWriteLocation(7));
             Assert.True(rights.CanWriteLocation(8));
-            Assert.False(rights.CanReadLocation(8));
+            Assert.True(rights.CanReadLocation(8));
         }
 
         [Fact]
