@@ -53,9 +53,10 @@ namespace PELLERIX.CommonPCL
             if (handler != null)
             {
                 List<DispatcherOperation> operationsList = null;
-                if (pendingOperations.ContainsKey(propertyName))
+                string operationsKey = propertyName ?? string.Empty;
+                if (pendingOperations.ContainsKey(operationsKey))
                 {
-                    operationsList = pendingOperations[propertyName];
+                    operationsList = pendingOperations[operationsKey];
                 }
                 else
                 {
@@ -91,7 +92,7 @@ namespace PELLERIX.CommonPCL
                 }
                 
           
-                pendingOperations[propertyName] = operationsList;
+                pendingOperations[operationsKey] = operationsList;
     #endregion Notify the UI library
             }
         }
