@@ -31,49 +31,49 @@ namespace ElneRel.SmartDispo.Client
             if (userClient != null)
             {
                 userClient.Endpoint.EndpointBehaviors.Remove(cookie);
-                userClient.Close();
+                CloseClient(userClient);
                 userClient = null;
             }
 
             if (metaClient != null)
             {
                 metaClient.Endpoint.EndpointBehaviors.Remove(cookie);
-                metaClient.Close();
+                CloseClient(metaClient);
                 metaClient = null;
             }
 
             if (assetClient != null)
             {
                 assetClient.Endpoint.EndpointBehaviors.Remove(cookie);
-                assetClient.Close();
+                CloseClient(assetClient);
                 assetClient = null;
             }
 
             if (fileClient != null)
             {
                 fileClient.Endpoint.EndpointBehaviors.Remove(cookie);
-                fileClient.Close();
+                CloseClient(fileClient);
                 fileClient = null;
             }
 
             if (importClient != null)
             {
                 importClient.Endpoint.EndpointBehaviors.Remove(cookie);
-                importClient.Close();
+                CloseClient(importClient);
                 importClient = null;
             }
 
             if (reportClient != null)
             {
                 reportClient.Endpoint.EndpointBehaviors.Remove(cookie);
-                reportClient.Close();
+                CloseClient(reportClient);
                 reportClient = null;
             }
 
             if (personnelClient != null)
             {
                 personnelClient.Endpoint.EndpointBehaviors.Remove(cookie);
-                personnelClient.Close();
+                CloseClient(personnelClient);
                 personnelClient = null;
             }
 
@@ -300,6 +300,18 @@ namespace ElneRel.SmartDispo.Client
             personnelClient.DeleteWorkTimeShiftCompleted += CompletedHandler;
 
             _blockThread = false;
+        }
+
+        private static void CloseClient(ICommunicationObject client)
+        {
+            try
+            {
+                client.Close();
+            }
+            catch
+            {
+                client.Abort();
+            }
         }
 
         #endregion
