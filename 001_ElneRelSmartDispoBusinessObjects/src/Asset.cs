@@ -203,7 +203,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
         [DataMember]
 		public long? LastTimestampBy
 		{
-			set { this._lastTimestampBy = value; OnPropertyChanged("LastTimestampBy");}
+			set { this._lastTimestampBy = value; _lastTimestampByUser = null; OnPropertyChanged("LastTimestampBy");}
 			get { return this._lastTimestampBy; }
 		}
         #endregion

@@ -100,6 +100,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
 			set
 			{
 				_deliveryID = value;                
+				_delivery = null;
 				OnPropertyChanged("DeliveryID");
 			}
 		}

@@ -290,6 +290,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
             set
             {
                 _createdBy = value;
+                _createdByUser = null;
                 OnPropertyChanged("CreatedBy");
             }
         }
@@ -332,6 +333,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
             set
             {
                 _deletedBy = value;
+                _deletedByUser = null;
                 OnPropertyChanged("DeletedBy");
             }
         }
@@ -382,6 +384,7 @@ namespace ElneRel.SmartDispo.BusinessObjects
             set
             {
                 _modifiedBy = value;
+                _modifiedByUser = null;
                 OnPropertyChanged("ModifiedBy");
             }
         }
