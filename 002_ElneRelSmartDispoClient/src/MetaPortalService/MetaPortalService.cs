@@ -1,682 +1,598 @@
 namespace ElneRel.SmartDispo.Client.MetaPortalService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetAttributeGroupsRequest", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Requests" +
-        "")]
-    internal class GetAttributeGroupsRequest : RequestBase {
-        
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Nullable<long> AttributeGroupIDField;
-        
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Nullable<bool> IncludeDeletedField;
-
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.SelectLimit LimitField;
-
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Collections.Generic.List<SmartDispo.BusinessObjects.OrderByItem> OrderByField;
-        
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Nullable<long> VersionField;
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Nullable<long> AttributeGroupID {
-            get {
-                return this.AttributeGroupIDField;
-            }
-            set {
-                if ((this.AttributeGroupIDField.Equals(value) != true)) {
-                    this.AttributeGroupIDField = value;
-                    this.RaisePropertyChanged("AttributeGroupID");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Nullable<bool> IncludeDeleted {
-            get {
-                return this.IncludeDeletedField;
-            }
-            set {
-                if ((this.IncludeDeletedField.Equals(value) != true)) {
-                    this.IncludeDeletedField = value;
-                    this.RaisePropertyChanged("IncludeDeleted");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.SelectLimit Limit {
-            get {
-                return this.LimitField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.LimitField, value) != true)) {
-                    this.LimitField = value;
-                    this.RaisePropertyChanged("Limit");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Collections.Generic.List<SmartDispo.BusinessObjects.OrderByItem> OrderBy {
-            get {
-                return this.OrderByField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.OrderByField, value) != true)) {
-                    this.OrderByField = value;
-                    this.RaisePropertyChanged("OrderBy");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Nullable<long> Version {
-            get {
-                return this.VersionField;
-            }
-            set {
-                if ((this.VersionField.Equals(value) != true)) {
-                    this.VersionField = value;
-                    this.RaisePropertyChanged("Version");
-                }
-            }
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ResponseBase", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateAttributeGroupResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateAttributeGroupResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteAttributeGroupResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetAttributeTypesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateAttributeTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateAttributeTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteAttributeTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetAttributeTypeUsageResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetAssetTypesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateAssetTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateAssetTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteAssetTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetTrackerTypesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateTrackerTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateTrackerTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteTrackerTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetConfigurationsResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateConfigurationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateConfigurationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteConfigurationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteUserConfigurationsResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetCategoriesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetCategoryTreeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateCategoryResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateCategoryResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteCategoryResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetHistoryResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetHistoryOperationNamesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AddHistoryResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetVersionCounts2Response))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetSchedulerTasksResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateSchedulerTaskResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateSchedulerTaskResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteSchedulerTaskResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetFormsResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateFormResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateFormResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteFormResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetServiceTypesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateServiceTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateServiceTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteServiceTypeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetCountryInfoResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RenderEntityResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SendMailResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LockEntityResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UnlockEntityResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetLockEntityResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetLockedEntitiesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetOrganizationalUnitsResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetOrganizationalUnitTreeResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateOrganizationalUnitResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateOrganizationalUnitResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteOrganizationalUnitResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetEnumerationsResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateEnumerationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(UpdateEnumerationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteEnumerationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetAttributeGroupsResponse))]
-    internal class ResponseBase : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalField()]
-        private string ErrorMessageField;
-
-        [System.Runtime.Serialization.OptionalField()]
-        private string StackTraceField;
-
-        [System.Runtime.Serialization.OptionalField()]
-        private int StatusField;
-        
-        [global::System.ComponentModel.Browsable(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        internal string ErrorMessage {
-            get {
-                return this.ErrorMessageField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ErrorMessageField, value) != true)) {
-                    this.ErrorMessageField = value;
-                    this.RaisePropertyChanged("ErrorMessage");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        internal string StackTrace {
-            get {
-                return this.StackTraceField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.StackTraceField, value) != true)) {
-                    this.StackTraceField = value;
-                    this.RaisePropertyChanged("StackTrace");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal int Status {
-            get {
-                return this.StatusField;
-            }
-            set {
-                if ((this.StatusField.Equals(value) != true)) {
-                    this.StatusField = value;
-                    this.RaisePropertyChanged("Status");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CreateAttributeGroupResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class CreateAttributeGroupResponse : ResponseBase {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.fleet-services.example/SMART/Services/Meta", ConfigurationName="MetaPortalService.MetaPortalService")]
+    internal interface MetaPortalService {
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.AttributeGroup AttributeGroupField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeGroups", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeGroupsResponse" +
+            "")]
+        GetAttributeGroupsResponse GetAttributeGroups(GetAttributeGroupsRequest req);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private long AttributeGroupIDField;
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeGroups", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeGroupsResponse" +
+            "")]
+        System.IAsyncResult BeginGetAttributeGroups(GetAttributeGroupsRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.AttributeGroup AttributeGroup {
-            get {
-                return this.AttributeGroupField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AttributeGroupField, value) != true)) {
-                    this.AttributeGroupField = value;
-                    this.RaisePropertyChanged("AttributeGroup");
-                }
-            }
-        }
+        GetAttributeGroupsResponse EndGetAttributeGroups(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal long AttributeGroupID {
-            get {
-                return this.AttributeGroupIDField;
-            }
-            set {
-                if ((this.AttributeGroupIDField.Equals(value) != true)) {
-                    this.AttributeGroupIDField = value;
-                    this.RaisePropertyChanged("AttributeGroupID");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateAttributeGroupResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class UpdateAttributeGroupResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeGroup", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeGroupRespo" +
+            "nse")]
+        CreateAttributeGroupResponse CreateAttributeGroup(CreateAttributeGroupRequest req);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.AttributeGroup AttributeGroupField;
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeGroup", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeGroupRespo" +
+            "nse")]
+        System.IAsyncResult BeginCreateAttributeGroup(CreateAttributeGroupRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.AttributeGroup AttributeGroup {
-            get {
-                return this.AttributeGroupField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AttributeGroupField, value) != true)) {
-                    this.AttributeGroupField = value;
-                    this.RaisePropertyChanged("AttributeGroup");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetAttributeTypesResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class GetAttributeTypesResponse : ResponseBase {
+        CreateAttributeGroupResponse EndCreateAttributeGroup(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Collections.Generic.List<SmartDispo.BusinessObjects.AttributeType> AttributeTypesField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeGroup", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeGroupRespo" +
+            "nse")]
+        UpdateAttributeGroupResponse UpdateAttributeGroup(UpdateAttributeGroupRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Collections.Generic.List<SmartDispo.BusinessObjects.AttributeType> AttributeTypes {
-            get {
-                return this.AttributeTypesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AttributeTypesField, value) != true)) {
-                    this.AttributeTypesField = value;
-                    this.RaisePropertyChanged("AttributeTypes");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CreateAttributeTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class CreateAttributeTypeResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeGroup", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeGroupRespo" +
+            "nse")]
+        System.IAsyncResult BeginUpdateAttributeGroup(UpdateAttributeGroupRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.AttributeType AttributeTypeField;
+        UpdateAttributeGroupResponse EndUpdateAttributeGroup(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private long AttributeTypeIDField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeGroup", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeGroupRespon" +
+            "se")]
+        DeleteAttributeGroupResponse DeleteAttributeGroup(DeleteAttributeGroupRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.AttributeType AttributeType {
-            get {
-                return this.AttributeTypeField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AttributeTypeField, value) != true)) {
-                    this.AttributeTypeField = value;
-                    this.RaisePropertyChanged("AttributeType");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeGroup", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeGroupRespon" +
+            "se")]
+        System.IAsyncResult BeginDeleteAttributeGroup(DeleteAttributeGroupRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal long AttributeTypeID {
-            get {
-                return this.AttributeTypeIDField;
-            }
-            set {
-                if ((this.AttributeTypeIDField.Equals(value) != true)) {
-                    this.AttributeTypeIDField = value;
-                    this.RaisePropertyChanged("AttributeTypeID");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateAttributeTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class UpdateAttributeTypeResponse : ResponseBase {
+        DeleteAttributeGroupResponse EndDeleteAttributeGroup(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.AttributeType AttributeTypeField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypesRespon" +
+            "se")]
+        GetAttributeTypesResponse GetAttributeTypes(GetAttributeTypesRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.AttributeType AttributeType {
-            get {
-                return this.AttributeTypeField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AttributeTypeField, value) != true)) {
-                    this.AttributeTypeField = value;
-                    this.RaisePropertyChanged("AttributeType");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute(), 
-     System.Diagnostics.DebuggerStepThroughAttribute(), 
-     System.Runtime.Serialization.DataContractAttribute(Name="GetAttributeTypeUsageResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class GetAttributeTypeUsageResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypesRespon" +
+            "se")]
+        System.IAsyncResult BeginGetAttributeTypes(GetAttributeTypesRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private int AttributeGroupCountField;
+        GetAttributeTypesResponse EndGetAttributeTypes(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private int EntityCountField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeTypeRespons" +
+            "e")]
+        CreateAttributeTypeResponse CreateAttributeType(CreateAttributeTypeRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal int AttributeGroupCount {
-            get {
-                return this.AttributeGroupCountField;
-            }
-            set {
-                if ((this.AttributeGroupCountField.Equals(value) != true)) {
-                    this.AttributeGroupCountField = value;
-                    this.RaisePropertyChanged("AttributeGroupCount");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAttributeTypeRespons" +
+            "e")]
+        System.IAsyncResult BeginCreateAttributeType(CreateAttributeTypeRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal int EntityCount {
-            get {
-                return this.EntityCountField;
-            }
-            set {
-                if ((this.EntityCountField.Equals(value) != true)) {
-                    this.EntityCountField = value;
-                    this.RaisePropertyChanged("EntityCount");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute(), 
-     System.Diagnostics.DebuggerStepThroughAttribute(), 
-     System.Runtime.Serialization.DataContractAttribute(Name="GetAssetTypesResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class GetAssetTypesResponse : ResponseBase {
+        CreateAttributeTypeResponse EndCreateAttributeType(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Collections.Generic.List<SmartDispo.BusinessObjects.AssetType> AssetTypesField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeTypeRespons" +
+            "e")]
+        UpdateAttributeTypeResponse UpdateAttributeType(UpdateAttributeTypeRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Collections.Generic.List<SmartDispo.BusinessObjects.AssetType> AssetTypes {
-            get {
-                return this.AssetTypesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AssetTypesField, value) != true)) {
-                    this.AssetTypesField = value;
-                    this.RaisePropertyChanged("AssetTypes");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute(), 
-     System.Diagnostics.DebuggerStepThroughAttribute(), 
-     System.Runtime.Serialization.DataContractAttribute(Name="CreateAssetTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class CreateAssetTypeResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAttributeTypeRespons" +
+            "e")]
+        System.IAsyncResult BeginUpdateAttributeType(UpdateAttributeTypeRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.AssetType AssetTypeField;
+        UpdateAttributeTypeResponse EndUpdateAttributeType(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private long AssetTypeIDField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeTypeRespons" +
+            "e")]
+        DeleteAttributeTypeResponse DeleteAttributeType(DeleteAttributeTypeRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.AssetType AssetType {
-            get {
-                return this.AssetTypeField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AssetTypeField, value) != true)) {
-                    this.AssetTypeField = value;
-                    this.RaisePropertyChanged("AssetType");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAttributeTypeRespons" +
+            "e")]
+        System.IAsyncResult BeginDeleteAttributeType(DeleteAttributeTypeRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal long AssetTypeID {
-            get {
-                return this.AssetTypeIDField;
-            }
-            set {
-                if ((this.AssetTypeIDField.Equals(value) != true)) {
-                    this.AssetTypeIDField = value;
-                    this.RaisePropertyChanged("AssetTypeID");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute(), 
-     System.Diagnostics.DebuggerStepThroughAttribute(), 
-     System.Runtime.Serialization.DataContractAttribute(Name="UpdateAssetTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class UpdateAssetTypeResponse : ResponseBase {
+        DeleteAttributeTypeResponse EndDeleteAttributeType(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.AssetType AssetTypeField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypeUsage", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypeUsageRespo" +
+            "nse")]
+        GetAttributeTypeUsageResponse GetAttributeTypeUsage(GetAttributeTypeUsageRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.AssetType AssetType {
-            get {
-                return this.AssetTypeField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.AssetTypeField, value) != true)) {
-                    this.AssetTypeField = value;
-                    this.RaisePropertyChanged("AssetType");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute(), 
-     System.Diagnostics.DebuggerStepThroughAttribute(), 
-     System.Runtime.Serialization.DataContractAttribute(Name="GetTrackerTypesResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class GetTrackerTypesResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypeUsage", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAttributeTypeUsageRespo" +
+            "nse")]
+        System.IAsyncResult BeginGetAttributeTypeUsage(GetAttributeTypeUsageRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Collections.Generic.List<SmartDispo.BusinessObjects.TrackerType> TrackerTypesField;
+        GetAttributeTypeUsageResponse EndGetAttributeTypeUsage(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Collections.Generic.List<SmartDispo.BusinessObjects.TrackerType> TrackerTypes {
-            get {
-                return this.TrackerTypesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.TrackerTypesField, value) != true)) {
-                    this.TrackerTypesField = value;
-                    this.RaisePropertyChanged("TrackerTypes");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute(), 
-     System.Diagnostics.DebuggerStepThroughAttribute(), 
-     System.Runtime.Serialization.DataContractAttribute(Name="CreateTrackerTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class CreateTrackerTypeResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAssetTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAssetTypesResponse" +
+            "")]
+        GetAssetTypesResponse GetAssetTypes(GetAssetTypesRequest req);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.TrackerType TrackerTypeField;
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAssetTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetAssetTypesResponse" +
+            "")]
+        System.IAsyncResult BeginGetAssetTypes(GetAssetTypesRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private long TrackerTypeIDField;
+        GetAssetTypesResponse EndGetAssetTypes(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.TrackerType TrackerType {
-            get {
-                return this.TrackerTypeField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.TrackerTypeField, value) != true)) {
-                    this.TrackerTypeField = value;
-                    this.RaisePropertyChanged("TrackerType");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAssetType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAssetTypeRespon" +
+            "se")]
+        CreateAssetTypeResponse CreateAssetType(CreateAssetTypeRequest req);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal long TrackerTypeID {
-            get {
-                return this.TrackerTypeIDField;
-            }
-            set {
-                if ((this.TrackerTypeIDField.Equals(value) != true)) {
-                    this.TrackerTypeIDField = value;
-                    this.RaisePropertyChanged("TrackerTypeID");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute(), 
-     System.Diagnostics.DebuggerStepThroughAttribute(), 
-     System.Runtime.Serialization.DataContractAttribute(Name="UpdateTrackerTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class UpdateTrackerTypeResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAssetType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateAssetTypeRespon" +
+            "se")]
+        System.IAsyncResult BeginCreateAssetType(CreateAssetTypeRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.TrackerType TrackerTypeField;
+        CreateAssetTypeResponse EndCreateAssetType(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.TrackerType TrackerType {
-            get {
-                return this.TrackerTypeField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.TrackerTypeField, value) != true)) {
-                    this.TrackerTypeField = value;
-                    this.RaisePropertyChanged("TrackerType");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetConfigurationsResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class GetConfigurationsResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAssetType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAssetTypeRespon" +
+            "se")]
+        UpdateAssetTypeResponse UpdateAssetType(UpdateAssetTypeRequest req);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private System.Collections.Generic.List<SmartDispo.BusinessObjects.Configuration> ConfigurationsField;
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAssetType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateAssetTypeRespon" +
+            "se")]
+        System.IAsyncResult BeginUpdateAssetType(UpdateAssetTypeRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal System.Collections.Generic.List<SmartDispo.BusinessObjects.Configuration> Configurations {
-            get {
-                return this.ConfigurationsField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ConfigurationsField, value) != true)) {
-                    this.ConfigurationsField = value;
-                    this.RaisePropertyChanged("Configurations");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CreateConfigurationResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class CreateConfigurationResponse : ResponseBase {
+        UpdateAssetTypeResponse EndUpdateAssetType(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.Configuration ConfigurationField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAssetType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAssetTypeRespon" +
+            "se")]
+        DeleteAssetTypeResponse DeleteAssetType(DeleteAssetTypeRequest req);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private long ConfigurationIDField;
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAssetType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteAssetTypeRespon" +
+            "se")]
+        System.IAsyncResult BeginDeleteAssetType(DeleteAssetTypeRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.Configuration Configuration {
-            get {
-                return this.ConfigurationField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ConfigurationField, value) != true)) {
-                    this.ConfigurationField = value;
-                    this.RaisePropertyChanged("Configuration");
-                }
-            }
-        }
+        DeleteAssetTypeResponse EndDeleteAssetType(System.IAsyncResult result);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal long ConfigurationID {
-            get {
-                return this.ConfigurationIDField;
-            }
-            set {
-                if ((this.ConfigurationIDField.Equals(value) != true)) {
-                    this.ConfigurationIDField = value;
-                    this.RaisePropertyChanged("ConfigurationID");
-                }
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateConfigurationResponse", Namespace="http://schemas.datacontract.org/2004/07/ElneRel.SmartDispo.Services.Responses" +
-        "")]
-    internal class UpdateConfigurationResponse : ResponseBase {
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetTrackerTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetTrackerTypesRespons" +
+            "e")]
+        GetTrackerTypesResponse GetTrackerTypes(GetTrackerTypesRequest req);
         
-        [System.Runtime.Serialization.OptionalField()]
-        private SmartDispo.BusinessObjects.Configuration ConfigurationField;
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetTrackerTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetTrackerTypesRespons" +
+            "e")]
+        System.IAsyncResult BeginGetTrackerTypes(GetTrackerTypesRequest req, System.AsyncCallback callback, object asyncState);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        internal SmartDispo.BusinessObjects.Configuration Configuration {
-            get {
-                return this.ConfigurationField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ConfigurationField, value) != true)) {
-                    this.ConfigurationField = value;
-                    this.RaisePropertyChanged("Configuration");
-                }
-            }
-        }
+        GetTrackerTypesResponse EndGetTrackerTypes(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateTrackerType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateTrackerTypeResp" +
+            "onse")]
+        CreateTrackerTypeResponse CreateTrackerType(CreateTrackerTypeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateTrackerType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateTrackerTypeResp" +
+            "onse")]
+        System.IAsyncResult BeginCreateTrackerType(CreateTrackerTypeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateTrackerTypeResponse EndCreateTrackerType(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateTrackerType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateTrackerTypeResp" +
+            "onse")]
+        UpdateTrackerTypeResponse UpdateTrackerType(UpdateTrackerTypeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateTrackerType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateTrackerTypeResp" +
+            "onse")]
+        System.IAsyncResult BeginUpdateTrackerType(UpdateTrackerTypeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateTrackerTypeResponse EndUpdateTrackerType(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteTrackerType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteTrackerTypeResp" +
+            "onse")]
+        DeleteTrackerTypeResponse DeleteTrackerType(DeleteTrackerTypeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteTrackerType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteTrackerTypeResp" +
+            "onse")]
+        System.IAsyncResult BeginDeleteTrackerType(DeleteTrackerTypeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteTrackerTypeResponse EndDeleteTrackerType(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetConfigurations", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetConfigurationsRespon" +
+            "se")]
+        GetConfigurationsResponse GetConfigurations(GetConfigurationsRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetConfigurations", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetConfigurationsRespon" +
+            "se")]
+        System.IAsyncResult BeginGetConfigurations(GetConfigurationsRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetConfigurationsResponse EndGetConfigurations(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateConfiguration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateConfigurationResp" +
+            "onse")]
+        CreateConfigurationResponse CreateConfiguration(CreateConfigurationRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateConfiguration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateConfigurationResp" +
+            "onse")]
+        System.IAsyncResult BeginCreateConfiguration(CreateConfigurationRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateConfigurationResponse EndCreateConfiguration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateConfiguration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateConfigurationResp" +
+            "onse")]
+        UpdateConfigurationResponse UpdateConfiguration(UpdateConfigurationRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateConfiguration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateConfigurationResp" +
+            "onse")]
+        System.IAsyncResult BeginUpdateConfiguration(UpdateConfigurationRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateConfigurationResponse EndUpdateConfiguration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteConfiguration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteConfigurationResp" +
+            "onse")]
+        DeleteConfigurationResponse DeleteConfiguration(DeleteConfigurationRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteConfiguration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteConfigurationResp" +
+            "onse")]
+        System.IAsyncResult BeginDeleteConfiguration(DeleteConfigurationRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteConfigurationResponse EndDeleteConfiguration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteUserConfigurations", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteUserConfiguratio" +
+            "nsResponse")]
+        DeleteUserConfigurationsResponse DeleteUserConfigurations(DeleteUserConfigurationsRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteUserConfigurations", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteUserConfiguratio" +
+            "nsResponse")]
+        System.IAsyncResult BeginDeleteUserConfigurations(DeleteUserConfigurationsRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteUserConfigurationsResponse EndDeleteUserConfigurations(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategories", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategoriesResponse" +
+            "")]
+        GetCategoriesResponse GetCategories(GetCategoriesRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategories", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategoriesResponse" +
+            "")]
+        System.IAsyncResult BeginGetCategories(GetCategoriesRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetCategoriesResponse EndGetCategories(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategoryTree", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategoryTreeResponse" +
+            "")]
+        GetCategoryTreeResponse GetCategoryTree(GetCategoryTreeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategoryTree", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCategoryTreeResponse" +
+            "")]
+        System.IAsyncResult BeginGetCategoryTree(GetCategoryTreeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetCategoryTreeResponse EndGetCategoryTree(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateCategory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateCategoryRespons" +
+            "e")]
+        CreateCategoryResponse CreateCategory(CreateCategoryRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateCategory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateCategoryRespons" +
+            "e")]
+        System.IAsyncResult BeginCreateCategory(CreateCategoryRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateCategoryResponse EndCreateCategory(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateCategory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateCategoryRespons" +
+            "e")]
+        UpdateCategoryResponse UpdateCategory(UpdateCategoryRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateCategory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateCategoryRespons" +
+            "e")]
+        System.IAsyncResult BeginUpdateCategory(UpdateCategoryRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateCategoryResponse EndUpdateCategory(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteCategory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteCategoryRespons" +
+            "e")]
+        DeleteCategoryResponse DeleteCategory(DeleteCategoryRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteCategory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteCategoryRespons" +
+            "e")]
+        System.IAsyncResult BeginDeleteCategory(DeleteCategoryRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteCategoryResponse EndDeleteCategory(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistoryResponse" +
+            "")]
+        GetHistoryResponse GetHistory(GetHistoryRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistoryResponse" +
+            "")]
+        System.IAsyncResult BeginGetHistory(GetHistoryRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetHistoryResponse EndGetHistory(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistoryOperationNames", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistoryOperationNamesR" +
+            "esponse")]
+        GetHistoryOperationNamesResponse GetHistoryOperationNames(GetHistoryOperationNamesRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistoryOperationNames", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetHistoryOperationNamesR" +
+            "esponse")]
+        System.IAsyncResult BeginGetHistoryOperationNames(GetHistoryOperationNamesRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetHistoryOperationNamesResponse EndGetHistoryOperationNames(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/AddHistory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/AddHistoryResponse" +
+            "")]
+        AddHistoryResponse AddHistory(AddHistoryRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/AddHistory", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/AddHistoryResponse" +
+            "")]
+        System.IAsyncResult BeginAddHistory(AddHistoryRequest req, System.AsyncCallback callback, object asyncState);
+        
+        AddHistoryResponse EndAddHistory(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetVersionCounts2", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetVersionCounts2Resp" +
+            "onse")]
+        GetVersionCounts2Response GetVersionCounts2(GetVersionCounts2Request req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetVersionCounts2", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetVersionCounts2Resp" +
+            "onse")]
+        System.IAsyncResult BeginGetVersionCounts2(GetVersionCounts2Request req, System.AsyncCallback callback, object asyncState);
+        
+        GetVersionCounts2Response EndGetVersionCounts2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetSchedulerTasks", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetSchedulerTasksRespo" +
+            "nse")]
+        GetSchedulerTasksResponse GetSchedulerTasks(GetSchedulerTasksRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetSchedulerTasks", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetSchedulerTasksRespo" +
+            "nse")]
+        System.IAsyncResult BeginGetSchedulerTasks(GetSchedulerTasksRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetSchedulerTasksResponse EndGetSchedulerTasks(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateSchedulerTask", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateSchedulerTaskRe" +
+            "sponse")]
+        CreateSchedulerTaskResponse CreateSchedulerTask(CreateSchedulerTaskRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateSchedulerTask", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateSchedulerTaskRe" +
+            "sponse")]
+        System.IAsyncResult BeginCreateSchedulerTask(CreateSchedulerTaskRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateSchedulerTaskResponse EndCreateSchedulerTask(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateSchedulerTask", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateSchedulerTaskRe" +
+            "sponse")]
+        UpdateSchedulerTaskResponse UpdateSchedulerTask(UpdateSchedulerTaskRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateSchedulerTask", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateSchedulerTaskRe" +
+            "sponse")]
+        System.IAsyncResult BeginUpdateSchedulerTask(UpdateSchedulerTaskRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateSchedulerTaskResponse EndUpdateSchedulerTask(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteSchedulerTask", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteSchedulerTaskRe" +
+            "sponse")]
+        DeleteSchedulerTaskResponse DeleteSchedulerTask(DeleteSchedulerTaskRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteSchedulerTask", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteSchedulerTaskRe" +
+            "sponse")]
+        System.IAsyncResult BeginDeleteSchedulerTask(DeleteSchedulerTaskRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteSchedulerTaskResponse EndDeleteSchedulerTask(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetForms", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetFormsResponse" +
+            "")]
+        GetFormsResponse GetForms(GetFormsRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetForms", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetFormsResponse" +
+            "")]
+        System.IAsyncResult BeginGetForms(GetFormsRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetFormsResponse EndGetForms(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateForm", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateFormResponse" +
+            "")]
+        CreateFormResponse CreateForm(CreateFormRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateForm", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateFormResponse" +
+            "")]
+        System.IAsyncResult BeginCreateForm(CreateFormRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateFormResponse EndCreateForm(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateForm", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateFormResponse" +
+            "")]
+        UpdateFormResponse UpdateForm(UpdateFormRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateForm", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateFormResponse" +
+            "")]
+        System.IAsyncResult BeginUpdateForm(UpdateFormRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateFormResponse EndUpdateForm(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteForm", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteFormResponse" +
+            "")]
+        DeleteFormResponse DeleteForm(DeleteFormRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteForm", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteFormResponse" +
+            "")]
+        System.IAsyncResult BeginDeleteForm(DeleteFormRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteFormResponse EndDeleteForm(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetServiceTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetServiceTypesRespons" +
+            "e")]
+        GetServiceTypesResponse GetServiceTypes(GetServiceTypesRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetServiceTypes", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetServiceTypesRespons" +
+            "e")]
+        System.IAsyncResult BeginGetServiceTypes(GetServiceTypesRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetServiceTypesResponse EndGetServiceTypes(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateServiceType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateServiceTypeResp" +
+            "onse")]
+        CreateServiceTypeResponse CreateServiceType(CreateServiceTypeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateServiceType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateServiceTypeResp" +
+            "onse")]
+        System.IAsyncResult BeginCreateServiceType(CreateServiceTypeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateServiceTypeResponse EndCreateServiceType(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateServiceType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateServiceTypeResp" +
+            "onse")]
+        UpdateServiceTypeResponse UpdateServiceType(UpdateServiceTypeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateServiceType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateServiceTypeResp" +
+            "onse")]
+        System.IAsyncResult BeginUpdateServiceType(UpdateServiceTypeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateServiceTypeResponse EndUpdateServiceType(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteServiceType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteServiceTypeResp" +
+            "onse")]
+        DeleteServiceTypeResponse DeleteServiceType(DeleteServiceTypeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteServiceType", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteServiceTypeResp" +
+            "onse")]
+        System.IAsyncResult BeginDeleteServiceType(DeleteServiceTypeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteServiceTypeResponse EndDeleteServiceType(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCountryInfos", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCountryInfosResp" +
+            "onse")]
+        GetCountryInfoResponse GetCountryInfos();
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCountryInfos", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetCountryInfosResp" +
+            "onse")]
+        System.IAsyncResult BeginGetCountryInfos(System.AsyncCallback callback, object asyncState);
+        
+        GetCountryInfoResponse EndGetCountryInfos(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/RenderEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/RenderEntityResponse" +
+            "")]
+        RenderEntityResponse RenderEntity(RenderEntityRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/RenderEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/RenderEntityResponse" +
+            "")]
+        System.IAsyncResult BeginRenderEntity(RenderEntityRequest req, System.AsyncCallback callback, object asyncState);
+        
+        RenderEntityResponse EndRenderEntity(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/SendMail", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/SendMailResponse" +
+            "")]
+        SendMailResponse SendMail(SendMailRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/SendMail", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/SendMailResponse" +
+            "")]
+        System.IAsyncResult BeginSendMail(SendMailRequest req, System.AsyncCallback callback, object asyncState);
+        
+        SendMailResponse EndSendMail(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/LockEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/LockEntityResponse" +
+            "")]
+        LockEntityResponse LockEntity(LockEntityRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/LockEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/LockEntityResponse" +
+            "")]
+        System.IAsyncResult BeginLockEntity(LockEntityRequest req, System.AsyncCallback callback, object asyncState);
+        
+        LockEntityResponse EndLockEntity(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UnlockEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UnlockEntityResponse" +
+            "")]
+        UnlockEntityResponse UnlockEntity(UnlockEntityRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UnlockEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UnlockEntityResponse" +
+            "")]
+        System.IAsyncResult BeginUnlockEntity(UnlockEntityRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UnlockEntityResponse EndUnlockEntity(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockEntityResponse" +
+            "")]
+        GetLockEntityResponse GetLockEntity(GetLockEntityRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockEntity", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockEntityResponse" +
+            "")]
+        System.IAsyncResult BeginGetLockEntity(GetLockEntityRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetLockEntityResponse EndGetLockEntity(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockedEntities", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockedEntitiesResp" +
+            "onse")]
+        GetLockedEntitiesResponse GetLockedEntities(GetLockedEntitiesRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockedEntities", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetLockedEntitiesResp" +
+            "onse")]
+        System.IAsyncResult BeginGetLockedEntities(GetLockedEntitiesRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetLockedEntitiesResponse EndGetLockedEntities(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnits", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnitsRes" +
+            "ponse")]
+        GetOrganizationalUnitsResponse GetOrganizationalUnits(GetOrganizationalUnitsRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnits", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnitsRes" +
+            "ponse")]
+        System.IAsyncResult BeginGetOrganizationalUnits(GetOrganizationalUnitsRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetOrganizationalUnitsResponse EndGetOrganizationalUnits(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnitTree", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnitTreeR" +
+            "esponse")]
+        GetOrganizationalUnitTreeResponse GetOrganizationalUnitTree(GetOrganizationalUnitTreeRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnitTree", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetOrganizationalUnitTreeR" +
+            "esponse")]
+        System.IAsyncResult BeginGetOrganizationalUnitTree(GetOrganizationalUnitTreeRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetOrganizationalUnitTreeResponse EndGetOrganizationalUnitTree(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateOrganizationalUnit", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateOrganizationalUni" +
+            "tResponse")]
+        CreateOrganizationalUnitResponse CreateOrganizationalUnit(CreateOrganizationalUnitRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateOrganizationalUnit", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateOrganizationalUni" +
+            "tResponse")]
+        System.IAsyncResult BeginCreateOrganizationalUnit(CreateOrganizationalUnitRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateOrganizationalUnitResponse EndCreateOrganizationalUnit(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateOrganizationalUnit", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateOrganizationalUnit" +
+            "Response")]
+        UpdateOrganizationalUnitResponse UpdateOrganizationalUnit(UpdateOrganizationalUnitRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateOrganizationalUnit", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateOrganizationalUnit" +
+            "Response")]
+        System.IAsyncResult BeginUpdateOrganizationalUnit(UpdateOrganizationalUnitRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateOrganizationalUnitResponse EndUpdateOrganizationalUnit(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteOrganizationalUnit", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteOrganizationalUni" +
+            "tResponse")]
+        DeleteOrganizationalUnitResponse DeleteOrganizationalUnit(DeleteOrganizationalUnitRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteOrganizationalUnit", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteOrganizationalUni" +
+            "tResponse")]
+        System.IAsyncResult BeginDeleteOrganizationalUnit(DeleteOrganizationalUnitRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteOrganizationalUnitResponse EndDeleteOrganizationalUnit(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetEnumerations", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetEnumerationsResp" +
+            "onse")]
+        GetEnumerationsResponse GetEnumerations(GetEnumerationsRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetEnumerations", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/GetEnumerationsResp" +
+            "onse")]
+        System.IAsyncResult BeginGetEnumerations(GetEnumerationsRequest req, System.AsyncCallback callback, object asyncState);
+        
+        GetEnumerationsResponse EndGetEnumerations(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateEnumeration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateEnumerationResp" +
+            "onse")]
+        CreateEnumerationResponse CreateEnumeration(CreateEnumerationRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateEnumeration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/CreateEnumerationResp" +
+            "onse")]
+        System.IAsyncResult BeginCreateEnumeration(CreateEnumerationRequest req, System.AsyncCallback callback, object asyncState);
+        
+        CreateEnumerationResponse EndCreateEnumeration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateEnumeration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateEnumerationResp" +
+            "onse")]
+        UpdateEnumerationResponse UpdateEnumeration(UpdateEnumerationRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateEnumeration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/UpdateEnumerationResp" +
+            "onse")]
+        System.IAsyncResult BeginUpdateEnumeration(UpdateEnumerationRequest req, System.AsyncCallback callback, object asyncState);
+        
+        UpdateEnumerationResponse EndUpdateEnumeration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteEnumeration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteEnumerationResp" +
+            "onse")]
+        DeleteEnumerationResponse DeleteEnumeration(DeleteEnumerationRequest req);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteEnumeration", ReplyAction="http://www.fleet-services.example/SMART/Services/Meta/MetaPortalService/DeleteEnumerationResp" +
+            "onse")]
+        System.IAsyncResult BeginDeleteEnumeration(DeleteEnumerationRequest req, System.AsyncCallback callback, object asyncState);
+        
+        DeleteEnumerationResponse EndDeleteEnumeration(System.IAsyncResult result);
     }
 }
