@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Threading;
 using ElneRel.SmartDispo.Client.AssetPortalService;
 using ElneRel.SmartDispo.BusinessObjects;
+using PELLERIX.ServiceModel;
 
 namespace ElneRel.SmartDispo.Client
 {
@@ -172,7 +173,7 @@ namespace ElneRel.SmartDispo.Client
           if (state.Error == null)
           {
             GetAssetAvailabilitiesResponse response = state.Result as GetAssetAvailabilitiesResponse;
-            if (response.Status == 1)
+            if (response.Status == MessageResult.ResultStatus.OK)
             {
               availabilities = response.AssetAvailabilities;
             }
@@ -280,7 +281,7 @@ namespace ElneRel.SmartDispo.Client
           if (state.Error == null)
           {
             CreateAssetAvailabilityResponse response = state.Result as CreateAssetAvailabilityResponse;
-            if (response.Status == 1)
+            if (response.Status == MessageResult.ResultStatus.OK)
             {
               availability = response.AssetAvailability;
             }
@@ -401,7 +402,7 @@ namespace ElneRel.SmartDispo.Client
           if (state.Error == null)
           {
             CreateAssetAvailabilityGroupResponse response = state.Result as CreateAssetAvailabilityGroupResponse;
-            if (response.Status == 1)
+            if (response.Status == MessageResult.ResultStatus.OK)
             {
               orderID = response.GroupID;
             }
@@ -509,7 +510,7 @@ namespace ElneRel.SmartDispo.Client
           if (state.Error == null)
           {
             UpdateAssetAvailabilityResponse response = state.Result as UpdateAssetAvailabilityResponse;
-            if (response.Status == 1)
+            if (response.Status == MessageResult.ResultStatus.OK)
             {
               availability = response.AssetAvailability;
             }
@@ -616,7 +617,7 @@ namespace ElneRel.SmartDispo.Client
           if (state.Error == null)
           {
             DeleteAssetAvailabilityResponse response = state.Result as DeleteAssetAvailabilityResponse;
-            if (response.Status == 1)
+            if (response.Status == MessageResult.ResultStatus.OK)
             {
               deleted = true;
             }

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Threading;
 using ElneRel.SmartDispo.Client.AssetPortalService;
 using ElneRel.SmartDispo.BusinessObjects;
+using PELLERIX.ServiceModel;
 
 namespace ElneRel.SmartDispo.Client
 {
@@ -196,7 +197,7 @@ namespace ElneRel.SmartDispo.Client
           if (state.Error == null)
           {
             GetAssetTimestampsResponse response = state.Result as GetAssetTimestampsResponse;
-            if (response.Status == 1)
+            if (response.Status == MessageResult.ResultStatus.OK)
             {
               timestamps = response.AssetTimestamps;
             }
@@ -304,7 +305,7 @@ namespace ElneRel.SmartDispo.Client
           if (state.Error == null)
           {
             CreateAssetTimestampResponse response = state.Result as CreateAssetTimestampResponse;
-            if (response.Status == 1)
+            if (response.Status == MessageResult.ResultStatus.OK)
             {
               newTimestamp = response.AssetTimestamp;
             }
