@@ -280,17 +280,10 @@ namespace ElneRel.SmartDispo.Client
                     continue;
                 try
                 {
-                    client.Close();
+                    CloseClient(client);
                 }
                 catch
                 {
-                    try
-                    {
-                        client.Abort();
-                    }
-                    catch
-                    {
-                    }
                 }
             }
         }
